@@ -1,0 +1,6 @@
+namespace PrinoVex.UIFramework
+{
+    public class XPListViewGroup
+    {
+    }
+}
