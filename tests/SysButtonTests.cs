@@ -10,12 +10,8 @@ public class SysButtonTests
     int clicks = 0;
     SysButton button = new SysButton();
     button.Click += (sender, e) => clicks++;
-    using (Form form = new Form())
-    {
-      form.Controls.Add(button);
-      form.Show();
-      button.PerformClick();
-    }
+    new Form { Controls = { button } }.Show();
+    button.PerformClick();
     Assert.Equal(1, clicks);
   }
 }

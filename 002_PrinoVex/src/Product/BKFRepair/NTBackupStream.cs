@@ -4,7 +4,7 @@ using System.Text;
 namespace PrinoVex.Product.BKFRepair
 {
     /// <summary>
-    /// Reads the little-endian values and ASCII ids of a .bkf file.
+    /// Reads the values of a .bkf file.
     /// </summary>
     class NTBackupStream : BinaryReader
     {

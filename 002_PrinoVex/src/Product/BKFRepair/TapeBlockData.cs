@@ -4,7 +4,7 @@ using System.IO;
 namespace PrinoVex.Product.BKFRepair
 {
     /// <summary>
-    /// Reads the common block header of a DBLK and the streams that follow it.
+    /// Reads the common header of a DBLK and the streams after it.
     /// </summary>
     abstract class TapeBlockData
     {
