@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using System.Resources;
 using System.Runtime.CompilerServices;
 
 namespace SysFramework.Tools.SysButton

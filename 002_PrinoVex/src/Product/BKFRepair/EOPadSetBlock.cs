@@ -1,5 +1,3 @@
-using PrinoVex.Product.BKFRepair;
-
 namespace PrinoVex.Product.BKFRepair
 {
     /// <summary>
