@@ -18,11 +18,11 @@ namespace PrinoVex.Product.BKFRepair
             // table, even when fewer are used.
             for(uint i=0;i<this.NumberOfFilemarkEntries;i++)
             {
-                uint temp = Reader.ReadUInt32();
+                uint previousFilemark = Reader.ReadUInt32();
                 // Only the first FilemarkEntriesUsed values are kept. With 8 entries and 3 used,
                 // the array holds 3 values.
                 if (i < this.FilemarkEntriesUsed)
-                    previousFilemarks.Add(temp);
+                    previousFilemarks.Add(previousFilemark);
             }
             this.PBAofPreviousFilemarksArray = previousFilemarks.ToArray();
       
